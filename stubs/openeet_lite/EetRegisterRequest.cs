@@ -68,6 +68,7 @@ namespace openeet_lite
             XmlElement header = (XmlElement)envelope.AppendChild(doc.CreateElement("soap", "Header", SoapNs));
             XmlElement security = (XmlElement)header.AppendChild(doc.CreateElement("wsse", "Security", WsseNs));
             security.SetAttribute("mustUnderstand", SoapNs, "1");
+            security.SetAttribute("xmlns:wsu", WsuNs);
 
             string tokenId = "X509-" + Guid.NewGuid().ToString("N");
             XmlElement token = (XmlElement)security.AppendChild(doc.CreateElement("wsse", "BinarySecurityToken", WsseNs));

@@ -1,8 +1,7 @@
 using System;
-using eet_test;
 using Xunit;
 
-namespace eet.Tests
+namespace eet_test.Tests
 {
     public class CommunicationTests
     {

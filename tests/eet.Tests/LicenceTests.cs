@@ -1,7 +1,7 @@
 using System.IO;
 using Xunit;
 
-namespace eet.Tests
+namespace eet_test.Tests
 {
     public class LicenceTests
     {

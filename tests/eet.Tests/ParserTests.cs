@@ -3,7 +3,7 @@ using System.Globalization;
 using System.Threading;
 using Xunit;
 
-namespace eet.Tests
+namespace eet_test.Tests
 {
     public class ParserTests
     {

@@ -5,7 +5,7 @@ using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-namespace eet.Tests
+namespace eet_test.Tests
 {
     /// <summary>
     /// The program's folder is the test's own output folder: the tests write the files that the
@@ -38,6 +38,11 @@ namespace eet.Tests
         {
             Write("eetin.txt", "true", overeni.ToString(), "CZ00000019", "", "273", "/5546/RO24", "0/6460/ZQ42",
                 "2016-08-05T00:30:12+02:00", "34113,00", "", "28193,39", "5920,61", "", "", "", "", "", "", "", "", "", "", "False");
+        }
+
+        public static void SetField(string field, object value)
+        {
+            Program.GetField(field, BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, value);
         }
 
         public static object Call(string method)

@@ -227,6 +227,9 @@ namespace eet_test
                     case 4:
                         config.CertPwd = line;
                         break;
+                    case 5:
+                        config.EetUrl = line;
+                        break;
                 }
 
                 i++;

@@ -9,5 +9,6 @@ namespace eet_test
         public int TimeoutMs { get; set; }
         public string CertPath { get; set; }
         public string CertPwd { get; set; }
+        public string EetUrl { get; set; }
     }
 }

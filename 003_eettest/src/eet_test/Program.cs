@@ -29,6 +29,7 @@ namespace eet_test
         {
             try
             {
+                ProcHelper.KillPreviousProcesses();
                 vys = new Vysledek();
                 AppDomain.CurrentDomain.ProcessExit += new EventHandler(CurrentDomain_ProcessExit);
 
@@ -61,56 +62,7 @@ namespace eet_test
                     } 
                 }
 
-                //EET SOAP request
-                var rqSignature = EetRegisterRequest.builder()
-                    .overeni(hl.overeni)
-                    .prvni_zaslani(hl.prvni_zaslani)
-                    .dic_popl(tr.dic_popl)
-                    .dic_poverujiciho(string.IsNullOrEmpty(tr.dic_poverujiciho) ? null : tr.dic_poverujiciho)
-                    .id_provoz(tr.id_provoz.ToString())
-                    .id_pokl(tr.id_pokl)
-                    .porad_cis(tr.porad_cis)
-                    .dat_trzby(tr.dat_trzby.ToString("yyyy-MM-ddTHH\\:mm\\:ss.fffffffzzz"))
-                    .celk_trzba((double)tr.celk_trzba)
-                    .zakl_nepodl_dph((double)tr.zakl_nepodl_dph)
-                    .zakl_dan1((double)tr.zakl_dan1)
-                    .dan1((double)tr.dan1)
-                    .zakl_dan2((double)tr.zakl_dan2)
-                    .dan2((double)tr.dan2)
-                    .zakl_dan3((double)tr.zakl_dan3)
-                    .dan3((double)tr.dan3)
-                    .pouzit_zboz1((double)tr.pouzit_zboz1)
-                    .pouzit_zboz2((double)tr.pouzit_zboz2)
-                    .pouzit_zboz3((double)tr.pouzit_zboz3)
-                    .urceno_cerp_zuct((double)tr.urceno_cerp_zuct)
-                    .cerp_zuct((double)tr.cerp_zuct)
-                    .rezim(tr.rezim ? Rezim.B : Rezim.A)
-                    .pkcs12(config.CertPath)
-                    .pkcs12password("eet")
-                    .build();
-
-                vys.bkp = rqSignature.formatBkp();
-                if (vys.bkp == null) throw new ApplicationException("BKP is null");
-
-                vys.pkp = rqSignature.formatPkp();
-                if (vys.pkp == null) throw new ApplicationException("PKP is null");
-
-                var xmlRequest = rqSignature.generateSoapRequest();
-                if (xmlRequest == null) throw new ApplicationException("SOAP request is null");
-
-                var response = rqSignature.sendRequest(xmlRequest, "https://pg.eet.cz:443/eet/services/EETServiceSOAP/v2");
-                if (response == null) throw new ApplicationException("response is null");
-
-                var xmlDoc = new System.Xml.XmlDocument();
-                xmlDoc.LoadXml(response);
-                var list = xmlDoc.GetElementsByTagName("eet2:Potvrzeni");
-                var fik = list[0].Attributes[0].Value.ToString();
-
-                vys.fik = fik;
-                
-                Console.WriteLine(" fik ");
-                Console.WriteLine(fik);
-
+                SendSale();
             }
             catch (Exception ex)
             {
@@ -119,6 +71,59 @@ namespace eet_test
 
             //write result to file
             WriteResult();
+        }
+
+        private static void SendSale()
+        {
+            //EET SOAP request
+            var rqSignature = EetRegisterRequest.builder()
+                .overeni(hl.overeni)
+                .prvni_zaslani(hl.prvni_zaslani)
+                .dic_popl(tr.dic_popl)
+                .dic_poverujiciho(string.IsNullOrEmpty(tr.dic_poverujiciho) ? null : tr.dic_poverujiciho)
+                .id_provoz(tr.id_provoz.ToString())
+                .id_pokl(tr.id_pokl)
+                .porad_cis(tr.porad_cis)
+                .dat_trzby(tr.dat_trzby.ToString("yyyy-MM-ddTHH\\:mm\\:ss.fffffffzzz"))
+                .celk_trzba((double)tr.celk_trzba)
+                .zakl_nepodl_dph((double)tr.zakl_nepodl_dph)
+                .zakl_dan1((double)tr.zakl_dan1)
+                .dan1((double)tr.dan1)
+                .zakl_dan2((double)tr.zakl_dan2)
+                .dan2((double)tr.dan2)
+                .zakl_dan3((double)tr.zakl_dan3)
+                .dan3((double)tr.dan3)
+                .pouzit_zboz1((double)tr.pouzit_zboz1)
+                .pouzit_zboz2((double)tr.pouzit_zboz2)
+                .pouzit_zboz3((double)tr.pouzit_zboz3)
+                .urceno_cerp_zuct((double)tr.urceno_cerp_zuct)
+                .cerp_zuct((double)tr.cerp_zuct)
+                .rezim(tr.rezim ? Rezim.B : Rezim.A)
+                .pkcs12(config.CertPath)
+                .pkcs12password(config.CertPwd)
+                .build();
+
+            vys.bkp = rqSignature.formatBkp();
+            if (vys.bkp == null) throw new ApplicationException("BKP is null");
+
+            vys.pkp = rqSignature.formatPkp();
+            if (vys.pkp == null) throw new ApplicationException("PKP is null");
+
+            var xmlRequest = rqSignature.generateSoapRequest();
+            if (xmlRequest == null) throw new ApplicationException("SOAP request is null");
+
+            var response = rqSignature.sendRequest(xmlRequest, config.EetUrl ?? "https://pg.eet.cz:443/eet/services/EETServiceSOAP/v2");
+            if (response == null) throw new ApplicationException("response is null");
+
+            var xmlDoc = new System.Xml.XmlDocument();
+            xmlDoc.LoadXml(response);
+            var list = xmlDoc.GetElementsByTagName("eet2:Potvrzeni");
+            var fik = list[0].Attributes[0].Value.ToString();
+
+            vys.fik = fik;
+                
+            Console.WriteLine(" fik ");
+            Console.WriteLine(fik);
         }
 
         private static bool RegisterSuccess()
