@@ -6,19 +6,19 @@ using System.Net.Sockets;
 namespace eet_test.Tests
 {
     /// <summary>
-    /// Starts the EET stand-in (stubs/EetServer) on a free loopback port for the tests that send a sale.
+    /// Starts a stand-in server of stubs/ on a free loopback port for the tests that talk to it.
     /// </summary>
-    public class EetServerFixture : IDisposable
+    public abstract class StandIn : IDisposable
     {
         private readonly Process server;
 
-        public EetServerFixture()
+        protected StandIn(string program)
         {
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             Url = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
             probe.Stop();
-            server = Process.Start(new ProcessStartInfo("mono", "\"" + ProgramFolder.PathOf("EetServer.exe") + "\" " + Url)
+            server = Process.Start(new ProcessStartInfo("mono", "\"" + ProgramFolder.PathOf(program) + "\" " + Url)
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true
@@ -32,6 +32,20 @@ namespace eet_test.Tests
         {
             server.Kill();
             server.Dispose();
+        }
+    }
+
+    public class EetServerFixture : StandIn
+    {
+        public EetServerFixture() : base("EetServer.exe")
+        {
+        }
+    }
+
+    public class AresServerFixture : StandIn
+    {
+        public AresServerFixture() : base("AresServer.exe")
+        {
         }
     }
 }
