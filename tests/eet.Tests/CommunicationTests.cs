@@ -27,7 +27,7 @@ namespace eet_test.Tests
             Assert.Equal(new[] { 9.09m, 10.10m, 11.11m, 12.12m, 13.13m, 14.14m, 15.15m, 16.16m, 17.17m, 18.18m, 19.19m, 20.20m, 21.21m, 22.22m },
                 new[] { trzba.celk_trzba, trzba.zakl_nepodl_dph, trzba.zakl_dan1, trzba.dan1, trzba.zakl_dan2, trzba.dan2, trzba.zakl_dan3,
                     trzba.dan3, trzba.cest_sluz, trzba.pouzit_zboz1, trzba.pouzit_zboz2, trzba.pouzit_zboz3, trzba.urceno_cerp_zuct, trzba.cerp_zuct });
-            Assert.Equal(new object[] { true, 2000, ProgramFolder.PathOf("test.p12"), "eet" },
+            Assert.Equal(new object[] { true, 2000, ProgramFolder.PathOf("test.p12"), "pokladna" },
                 new object[] { config.DebugMode, config.TimeoutMs, config.CertPath, config.CertPwd });
             Assert.Equal(new object[] { "KLIC-0001", "12345678", 3, "PODPIS" },
                 new object[] { licence.Klic, licence.Ico, licence.Stanice, licence.DigitalniPodpis });

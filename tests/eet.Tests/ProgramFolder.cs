@@ -29,7 +29,7 @@ namespace eet_test.Tests
         public static void WriteSettings(params string[] more)
         {
             var lines = new string[4 + more.Length];
-            new[] { "True", "2000", PathOf("test.p12"), "eet" }.CopyTo(lines, 0);
+            new[] { "True", "2000", PathOf("test.p12"), "pokladna" }.CopyTo(lines, 0);
             more.CopyTo(lines, 4);
             Write("eet.txt", lines);
         }

@@ -49,7 +49,7 @@ namespace eet_test.Tests
                 .ToString("yyyy-MM-ddTHH:mm:sszzz", CultureInfo.InvariantCulture);
             byte[] plain = Encoding.UTF8.GetBytes("CZ00000019|273|/5546/RO24|0/6460/ZQ42|" + datTrzby + "|34113.00");
             byte[] pkp = Convert.FromBase64String(result[1]);
-            var certificate = new X509Certificate2(ProgramFolder.PathOf("test.p12"), "eet");
+            var certificate = new X509Certificate2(ProgramFolder.PathOf("test.p12"), "pokladna");
             Assert.True(certificate.GetRSAPublicKey().VerifyData(plain, pkp, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1));
             string sha1 = BitConverter.ToString(SHA1.Create().ComputeHash(pkp)).Replace("-", "");
             Assert.Equal(Regex.Replace(sha1, "(.{8})(?!$)", "$1-"), result[2]);
