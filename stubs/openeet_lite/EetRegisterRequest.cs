@@ -34,6 +34,8 @@ namespace openeet_lite
         // Attributes of the Data element, as they are written in the message.
         private readonly Dictionary<string, string> data = new Dictionary<string, string>();
         private X509Certificate2 certificate;
+        // The PKP signature bytes, made once when the request is built.
+        private byte[] pkpSignature;
 
         public static Builder builder()
         {
@@ -42,7 +44,7 @@ namespace openeet_lite
 
         public string formatPkp()
         {
-            return Convert.ToBase64String(Pkp());
+            return Convert.ToBase64String(pkpSignature);
         }
 
         public string formatBkp()
@@ -50,7 +52,7 @@ namespace openeet_lite
             byte[] hash;
             using (var sha1 = SHA1.Create())
             {
-                hash = sha1.ComputeHash(Pkp());
+                hash = sha1.ComputeHash(pkpSignature);
             }
             string hex = BitConverter.ToString(hash).Replace("-", "");
             var groups = new string[5];
@@ -218,6 +220,7 @@ namespace openeet_lite
             public EetRegisterRequest build()
             {
                 request.certificate = new X509Certificate2(path, password, X509KeyStorageFlags.Exportable);
+                request.pkpSignature = request.Pkp();
                 return request;
             }
 
