@@ -22,9 +22,10 @@ namespace eet {
                 // on.
                 try
                 {
-                    // Only copies started more than one second ago are killed, so the copy that
-                    // just started survives. For example, a copy started 0.4 s ago is kept.
-                    if (process.StartTime < DateTime.Now.Subtract(new TimeSpan(0, 0, 0, 1)))
+                    // The copy that calls this survives, and of the others only those started
+                    // more than one second ago are killed. For example, a copy started 0.4 s ago
+                    // is kept.
+                    if (process.Id != Process.GetCurrentProcess().Id && process.StartTime < DateTime.Now.Subtract(new TimeSpan(0, 0, 0, 1)))
                     {
                         process.Kill();
                         process.WaitForExit();

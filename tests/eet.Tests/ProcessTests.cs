@@ -28,5 +28,22 @@ namespace eet_test.Tests
             }
             Directory.Delete(folder, true);
         }
+
+        [Fact]
+        public void StartSparesTheRunningCopyItself()
+        {
+            string procName = ProcHelper._procName;
+            ProcHelper._procName = Process.GetCurrentProcess().ProcessName;
+            try
+            {
+                Thread.Sleep(1500);
+
+                ProcHelper.KillPreviousProcesses();
+            }
+            finally
+            {
+                ProcHelper._procName = procName;
+            }
+        }
     }
 }

@@ -22,9 +22,9 @@ namespace eet_test
                 // swallowed and the loop moves on to the next copy.
                 try
                 {
-                    // Only copies started more than one second ago are killed, so a copy that
-                    // calls this at start-up spares itself.
-                    if (proc.StartTime < DateTime.Now.Subtract(new TimeSpan(0, 0, 0, 1)))
+                    // The copy that calls this spares itself, and of the others only those
+                    // started more than one second ago are killed.
+                    if (proc.Id != Process.GetCurrentProcess().Id && proc.StartTime < DateTime.Now.Subtract(new TimeSpan(0, 0, 0, 1)))
                     {
                         proc.Kill();
                         proc.WaitForExit();
