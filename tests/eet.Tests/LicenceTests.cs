@@ -33,5 +33,17 @@ namespace eet_test.Tests
             Assert.DoesNotContain("NEPLATNÁ LICENCE!", output);
             Assert.False(File.Exists(ProgramFolder.PathOf("eetout.txt")));
         }
+
+        [Fact]
+        public void MissingLicenceFileGivesAnErrorResult()
+        {
+            File.Delete(ProgramFolder.PathOf("eet-licence.txt"));
+            ProgramFolder.SetField("tr", null);
+
+            ProgramFolder.Run();
+
+            Assert.Equal(new[] { "error", "error", "error", "" }, File.ReadAllLines(ProgramFolder.PathOf("eetout.txt")));
+            Assert.False(File.Exists(ProgramFolder.PathOf("pracuji.txt")));
+        }
     }
 }

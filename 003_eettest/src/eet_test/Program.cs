@@ -188,7 +188,7 @@ namespace eet_test
         {
             using (StreamWriter writer = new StreamWriter(ProcHelper.OutputFilePath, true))
             {                
-                writer.WriteLine(tr.porad_cis ?? "error");
+                writer.WriteLine(tr?.porad_cis ?? "error");
                 writer.WriteLine(vys.pkp ?? "error");
                 writer.WriteLine(vys.bkp ?? "error");
                 writer.WriteLine(vys.fik ?? "");
@@ -211,7 +211,7 @@ namespace eet_test
         private static void TerminateProcess()
         {
             ProcHelper.DeleteFile(ProcHelper.ProcessFilePath);
-            if (!config.DebugMode)
+            if (config == null || !config.DebugMode)
             {
                 Environment.Exit(0);
             }
