@@ -118,6 +118,7 @@ namespace eet_test
             var xmlDoc = new System.Xml.XmlDocument();
             xmlDoc.LoadXml(response);
             var list = xmlDoc.GetElementsByTagName("eet2:Potvrzeni");
+            if (list.Count == 0) throw new ApplicationException(xmlDoc.GetElementsByTagName("eet2:Chyba")[0]?.InnerText);
             var fik = list[0].Attributes[0].Value.ToString();
 
             vys.fik = fik;
