@@ -194,6 +194,7 @@ namespace openeet_lite
             public Builder dan2(double value) { return Amount("dan2", value); }
             public Builder zakl_dan3(double value) { return Amount("zakl_dan3", value); }
             public Builder dan3(double value) { return Amount("dan3", value); }
+            public Builder cest_sluz(double value) { return Amount("cest_sluz", value); }
             public Builder pouzit_zboz1(double value) { return Amount("pouzit_zboz1", value); }
             public Builder pouzit_zboz2(double value) { return Amount("pouzit_zboz2", value); }
             public Builder pouzit_zboz3(double value) { return Amount("pouzit_zboz3", value); }

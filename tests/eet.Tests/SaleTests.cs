@@ -6,6 +6,7 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Text.RegularExpressions;
+using System.Xml;
 using Xunit;
 
 namespace eet_test.Tests
@@ -55,6 +56,28 @@ namespace eet_test.Tests
             Assert.Equal(Regex.Replace(sha1, "(.{8})(?!$)", "$1-"), result[2]);
             Assert.Matches(fik, result[3]);
             Assert.False(File.Exists(ProcHelper.ProcessFilePath));
+        }
+
+        [Fact]
+        public void TravelServiceAmountIsSent()
+        {
+            // A file address keeps the message that is sent.
+            string sent = ProgramFolder.PathOf("sent.xml");
+            ProgramFolder.WriteSettings(new Uri(sent).AbsoluteUri);
+            ProgramFolder.WriteSale(false);
+            string[] sale = File.ReadAllLines(ProcHelper.InputFilePath);
+            sale[16] = "1,50";
+            File.WriteAllLines(ProcHelper.InputFilePath, sale);
+            ProgramFolder.SetField("vys", new Vysledek());
+            ProgramFolder.SetField("config", Communication.ReadConfiguration());
+            ProgramFolder.Call("ComposeElements");
+
+            Assert.Throws<TargetInvocationException>(() => ProgramFolder.Call("SendSale"));
+
+            var message = new XmlDocument();
+            message.Load(sent);
+            var data = (XmlElement)message.GetElementsByTagName("Data", "http://fs.mfcr.cz/eet/schema/v2")[0];
+            Assert.Equal("1.50", data.GetAttribute("cest_sluz"));
         }
     }
 }

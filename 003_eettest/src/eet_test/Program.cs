@@ -93,6 +93,7 @@ namespace eet_test
                 .dan2((double)tr.dan2)
                 .zakl_dan3((double)tr.zakl_dan3)
                 .dan3((double)tr.dan3)
+                .cest_sluz((double)tr.cest_sluz)
                 .pouzit_zboz1((double)tr.pouzit_zboz1)
                 .pouzit_zboz2((double)tr.pouzit_zboz2)
                 .pouzit_zboz3((double)tr.pouzit_zboz3)
