@@ -38,6 +38,7 @@ namespace eet_test.Tests
             {
                 Thread.Sleep(1500);
 
+                // A copy that took itself for an older one would end this test run here.
                 ProcHelper.KillPreviousProcesses();
             }
             finally
