@@ -76,7 +76,7 @@ namespace eet_test
         private static void SendSale()
         {
             //EET SOAP request
-            var rqSignature = EetRegisterRequest.builder()
+            var request = EetRegisterRequest.builder()
                 .overeni(hl.overeni)
                 .prvni_zaslani(hl.prvni_zaslani)
                 .dic_popl(tr.dic_popl)
@@ -104,23 +104,23 @@ namespace eet_test
                 .pkcs12password(config.CertPwd)
                 .build();
 
-            vys.bkp = rqSignature.formatBkp();
+            vys.bkp = request.formatBkp();
             if (vys.bkp == null) throw new ApplicationException("BKP is null");
 
-            vys.pkp = rqSignature.formatPkp();
+            vys.pkp = request.formatPkp();
             if (vys.pkp == null) throw new ApplicationException("PKP is null");
 
-            var xmlRequest = rqSignature.generateSoapRequest();
+            var xmlRequest = request.generateSoapRequest();
             if (xmlRequest == null) throw new ApplicationException("SOAP request is null");
 
-            var response = rqSignature.sendRequest(xmlRequest, config.EetUrl ?? "https://pg.eet.cz:443/eet/services/EETServiceSOAP/v2");
+            var response = request.sendRequest(xmlRequest, config.EetUrl ?? "https://pg.eet.cz:443/eet/services/EETServiceSOAP/v2");
             if (response == null) throw new ApplicationException("response is null");
 
             var xmlDoc = new System.Xml.XmlDocument();
             xmlDoc.LoadXml(response);
             var list = xmlDoc.GetElementsByTagName("eet2:Potvrzeni");
             if (list.Count == 0) throw new ApplicationException(xmlDoc.GetElementsByTagName("eet2:Chyba")[0]?.InnerText);
-            var fik = list[0].Attributes[0].Value.ToString();
+            var fik = list[0].Attributes[0].Value;
 
             vys.fik = fik;
                 
@@ -141,10 +141,9 @@ namespace eet_test
             tr = Communication.ReadTrzba();
 
             //convert received values to EET types
-            DateTime datOdesl = DateTime.Now;
             string guid = Guid.NewGuid().ToString();
             hlavicka = new ETrzby.TrzbaHlavickaType();
-            hlavicka.dat_odesl = datOdesl;
+            hlavicka.dat_odesl = DateTime.Now;
             hlavicka.overeni = hl.overeni;
             hlavicka.uuid_zpravy = guid;
             hlavicka.prvni_zaslani = hl.prvni_zaslani;
