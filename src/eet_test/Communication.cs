@@ -41,10 +41,6 @@ namespace eet_test
                     i++;
                 }
 
-                // Close is reached only when every line parses. An exception thrown earlier in the
-                // loop leaves the using block, which closes the reader.
-                file.Close();
-
                 Console.WriteLine("hlavička načtena.. ");
 
                 return hlavicka;
@@ -144,8 +140,6 @@ namespace eet_test
                     i++;
                 }
 
-                file.Close();
-
                 Console.WriteLine("tržba načtena.. ");
 
                 return trzba;
@@ -191,8 +185,6 @@ namespace eet_test
                 Console.WriteLine("Klic: " + licence.Klic);
                 Console.WriteLine("Stanice: " + licence.Stanice);
                 Console.WriteLine("Podpis: " + licence.DigitalniPodpis);
-
-                file.Close();
 
                 Console.WriteLine("licence načtena.. ");
 
@@ -242,8 +234,6 @@ namespace eet_test
                 // The password is never echoed. Four asterisks are shown when it is present, and
                 // nothing is shown when it is null or empty, so its length is not revealed.
                 Console.WriteLine("Cert pwd: " + (String.IsNullOrEmpty(config.CertPwd) ? "" : "****"));
-
-                file.Close();
 
                 Console.WriteLine("nastavení načteno.. ");
 
